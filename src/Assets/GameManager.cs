@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class GameManager : MonoBehaviour
+{
+    private void EndGame()
+    {
+        Debug.Log("game over");
+    }
+}
